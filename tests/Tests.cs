@@ -21,9 +21,7 @@ namespace Tests
         }
     }
 
-    /// <summary>
-    /// The registry is static: its cases stay in this one class, which xunit runs one at a time.
-    /// </summary>
+    // The registry is static: its cases share this class, which xunit runs one at a time.
     public class ActiveMonoBehaviourFactoryTests
     {
         [Fact]
