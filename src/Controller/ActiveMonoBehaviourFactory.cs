@@ -18,7 +18,7 @@ namespace Renrebex.WaterRush.Controller
             // Duplicates throw instead of replacing.
             if (StateControllers.ContainsKey(controllerType))
             {
-                throw new Exception($"Controller already registered! {controllerType.ToString()}");
+                throw new Exception($"Controller already registered! {controllerType}");
             }
 
             StateControllers[controllerType] = stateControllerBehaviour;
@@ -29,7 +29,7 @@ namespace Renrebex.WaterRush.Controller
             Type controllerType = stateControllerBehaviour.GetType();
             if (!StateControllers.ContainsKey(controllerType))
             {
-                throw new Exception($"No controller registered! {controllerType.ToString()}");
+                throw new Exception($"No controller registered! {controllerType}");
             }
             // Removes by type, so any instance of that type drops the registered one.
             StateControllers.Remove(controllerType);
