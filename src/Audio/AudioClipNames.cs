@@ -11,9 +11,7 @@ namespace Renrebex.WaterRush.Audio
             {
                 // Each read builds a new one-entry list, so a caller may change it without
                 // affecting other reads.
-                List<string> soundsUp  = new List<string>();
-                soundsUp.Add("Audio/genericButtonUp_SFX");
-                return soundsUp;
+                return new List<string> { "Audio/genericButtonUp_SFX" };
             }
         }
         
@@ -22,9 +20,7 @@ namespace Renrebex.WaterRush.Audio
             get
             {
                 // Same fresh-list pattern as GenericButtonUp.
-                List<string> sounds = new List<string>();
-                sounds.Add("Audio/genericButtonDown_SFX");
-                return sounds;
+                return new List<string> { "Audio/genericButtonDown_SFX" };
             }
         }
     }
